@@ -1,7 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.Panel;
-using DRADEVIO.OpenAPISDK.DeviceContentsLibrary;
-using DRADEVIO.OpenAPISDK.DeviceContentsLibrary.Panel;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS
 {
